@@ -37,6 +37,16 @@ namespace TalviVel.I18N
 		}
 
 		/// <summary>
+		/// Creates the translation engine for the language, EnglishUS when none is given.
+		/// </summary>
+		/// <param name="languageID">name of the language to load</param>
+		/// <param name="storesLocation">file or database location in the form of a string</param>
+		private void Inititalize(string languageID, string storesLocation)
+		{
+			engine = new I18NTranslation.TranslationEngine(languageID ?? "EnglishUS", storesLocation);
+		}
+
+		/// <summary>
 		/// System defined dispose object.  Allows cleaup of managed and unmanaged
 		/// code.  User accessible.
 		/// </summary>

@@ -86,6 +86,15 @@ namespace TalviVel.I18N
 		/// Pointer that wraps to the C++ I18N Message object.
 		/// </summary>
 		private I18NMessage.Message message;
+
+		/// <summary>
+		/// Appends the substitution parameters to the message, in order.
+		/// </summary>
+		/// <param name="params">array of parameters to I18N.com MessageSubstitution calls</param>
+		private void AddParameters(object[] @params)
+		{
+			message.parameters.AddRange(@params);
+		}
 		
 		/// <summary>
 		/// System defined dispose object.  Allows cleaup of managed and unmanaged
