@@ -66,8 +66,6 @@ namespace TalviVel.I18N
 		/// </summary>
 		public I18N_Message()
 		{
-			logger = null;
-
 			message = new I18NMessage.Message();
 		}
 

@@ -48,6 +48,11 @@ namespace TalviVel.I18N.Tests
 
 			I18NMessage.Message severe = (I18NMessage.Message)Field(new I18N_Message(9, I18NSeverity.S), "message");
 			Assert.Equal(I18NMessage.MessageSeverity.Severe, severe.severity);
+
+			I18NLogger logger = new I18NLogger();
+			I18N_Message.SetLogger(logger);
+			new I18N_Message();
+			Assert.Same(logger, typeof(I18N_Message).GetField("logger", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null));
 		}
 
 		[Fact]
