@@ -6,7 +6,7 @@ namespace I18NTranslation
 {
 	/// <summary>
 	/// Translation engine that loads a language from a folder of translation stores:
-	/// one file a language, &lt;languageID&gt;.txt, one line a string, &lt;messageID&gt;=&lt;text&gt;.
+	/// one file per language, &lt;languageID&gt;.txt, one line per string, &lt;messageID&gt;=&lt;text&gt;.
 	/// </summary>
 	internal class TranslationEngine
 	{

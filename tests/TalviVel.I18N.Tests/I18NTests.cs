@@ -7,7 +7,7 @@ using Xunit;
 namespace TalviVel.I18N.Tests
 {
 	/// <summary>
-	/// One test a job of the library.
+	/// Tests of the library's logger, wrapper, messages and translator.
 	/// </summary>
 	public class I18NTests
 	{
